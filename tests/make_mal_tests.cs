@@ -34,7 +34,7 @@ namespace dravalio.schoolmaster.makemal {
         {
             Assert.Equal("수학 과목" + end + fa, run("수학", "fa2"));
             Assert.Equal("수학 과목" + end, run("수학", "a1"));
-            Assert.Equal("음악 과목" + end, run("음악", "fa2"));
+            Assert.Equal("국어 과목" + end + "음악 과목" + end, run("국어", "fa2", "음악", "fa2"));
         }
 
         [Fact]
